@@ -1,9 +1,4 @@
 namespace devicemgmtproxy {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(DeviceEntity))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="DeviceBinding", Namespace="http://www.onvif.org/ver10/device/wsdl")]
     public partial class DeviceBinding : Microsoft.Web.Services3.WebServicesClientProtocol {
         
         private System.Threading.SendOrPostCallback AddIPAddressFilterOperationCompleted;
