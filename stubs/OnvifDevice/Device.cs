@@ -67,7 +67,8 @@ namespace OnvifDevice {
                     requestUrl = c.Request.Url;
                     answer = new XElement(body.Name + "Response", Dispatch(body));
                 }
-            } catch (Fault f) {
+            } catch (Exception e) {
+                var f = e as Fault ?? new Fault("InvalidArgs", e.Message);
                 fault = true;
                 answer = new XElement(Soap + "Fault",
                     new XElement(Soap + "Code", new XElement(Soap + "Value", f.Subcode == "ActionNotSupported" ? "s:Receiver" : "s:Sender"),
