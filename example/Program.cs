@@ -30,6 +30,9 @@ public static class Program {
         } catch (SoapException e) {
             Console.Error.WriteLine("SOAP fault: " + e.Message);
             return 1;
+        } catch (System.Net.WebException e) {
+            Console.Error.WriteLine("Request failed: " + e.Message);
+            return 1;
         }
     }
 }

@@ -62,7 +62,6 @@ namespace OnvifDevice {
             bool fault = false;
             try {
                 var body = XDocument.Load(c.Request.InputStream).Root.Element(Soap + "Body").Elements().First();
-                body.DescendantsAndSelf().Attributes().Where(a => a.IsNamespaceDeclaration).Remove();
                 lock (ops) {
                     requestUrl = c.Request.Url;
                     answer = new XElement(body.Name + "Response", Dispatch(body));
@@ -81,8 +80,12 @@ namespace OnvifDevice {
             c.Response.StatusCode = fault ? 500 : 200;
             c.Response.ContentType = "application/soap+xml; charset=utf-8";
             c.Response.ContentLength64 = bytes.Length;
-            c.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            c.Response.Close();
+            try {
+                c.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                c.Response.Close();
+            } catch (Exception e) when (e is System.IO.IOException || e is HttpListenerException) {
+                c.Response.Abort();
+            }
         }
 
         object Dispatch(XElement request) {
@@ -127,6 +130,13 @@ namespace OnvifDevice {
 
         XElement Find(string kind, string value, string subcode = "InvalidArgVal", string key = "token") {
             return Find(state, kind, value, subcode, key);
+        }
+
+        /// <summary>The first key prefix + n, from n = the number of state items of that kind + 1, that no item has.</summary>
+        string Unused(string kind, string prefix, string key = "token") {
+            int n = state.Elements(Tt + kind).Count() + 1;
+            while (state.Elements(Tt + kind).Any(e => Key(e, key) == prefix + n)) n++;
+            return prefix + n;
         }
 
         /// <summary>Adds the request's elements as new state items; fails on a key that is in use.</summary>

@@ -67,7 +67,7 @@ namespace OnvifDevice {
             On(Tds, "DeleteDot1XConfiguration", r => Delete(state, "Dot1XConfiguration", Els(r, "Dot1XConfigurationToken").Select(e => e.Value), key: "Dot1XConfigurationToken"));
 
             On(Tds, "CreateCertificate", r => {
-                var id = Val(r, "CertificateID") ?? "cert" + (state.Elements(Tt + "NvtCertificate").Count() + 1);
+                var id = Val(r, "CertificateID") ?? Unused("NvtCertificate", "cert", "CertificateID");
                 var subject = Val(r, "Subject") ?? "CN=" + id;
                 var certificate = new XElement(Tt + "NvtCertificate", new XElement(Tt + "CertificateID", id),
                     new XElement(Tt + "Certificate", new XElement(Tt + "Data", Convert.ToBase64String(Encoding.UTF8.GetBytes(subject)))));
@@ -90,7 +90,7 @@ namespace OnvifDevice {
                 new[] { "DateTimeType", "DaylightSavings", "TimeZone" }.SelectMany(n => Els(r, n)).Select(e => Copy(Tt + e.Name.LocalName, e)))));
 
             On(Tds, "SystemReboot", r => new XElement(Tds + "Message", "Rebooting"));
-            On(Tds, "SetSystemFactoryDefault", r => { state = new XElement(seed); return null; });
+            On(Tds, "SetSystemFactoryDefault", r => { state = new XElement(seed); multicast.Clear(); return null; });
             On(Tds, "GetSystemLog", r => new XElement(Tds + "SystemLog",
                 new XElement(Tt + "String", string.Join("\n", Val(r, "LogType") == "Access" ? accessLog : systemLog))));
 
@@ -108,7 +108,8 @@ namespace OnvifDevice {
         }
 
         IEnumerable<XElement> Addresses(XElement request) {
-            return Els(request, "IPAddressFilter").Single().Elements().Where(e => e.Name.LocalName != "Type").ToList();
+            return Els(request, "IPAddressFilter").Single().Elements().Where(e => e.Name.LocalName != "Type")
+                .Select(e => new XElement(e.Name, e.Attributes().Where(a => !a.IsNamespaceDeclaration), e.Nodes())).ToList();
         }
 
         /// <summary>The capabilities of the requested categories, with XAddrs under the request's host and port.</summary>

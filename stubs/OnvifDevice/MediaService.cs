@@ -11,7 +11,7 @@ namespace OnvifDevice {
 
         void RegisterMediaService() {
             On(Trt, "CreateProfile", r => {
-                var token = Val(r, "Token") ?? "profile" + (state.Elements(Tt + "Profiles").Count() + 1);
+                var token = Val(r, "Token") ?? Unused("Profiles", "profile");
                 var profile = new XElement(Tt + "Profiles", new XAttribute("token", token), new XAttribute("fixed", false), new XElement(Tt + "Name", Val(r, "Name")));
                 Create(state, "Profiles", new[] { profile }, "ProfileExists");
                 return Profile(Trt + "Profile", profile);
@@ -22,6 +22,7 @@ namespace OnvifDevice {
                 var profile = FindProfile(r);
                 if ((bool)profile.Attribute("fixed")) throw new Fault("DeletionOfFixedProfile", "profile " + Key(profile, "token") + " is fixed");
                 profile.Remove();
+                multicast.Remove(Key(profile, "token"));
                 return null;
             });
             foreach (var part in ProfileParts) {

@@ -14,7 +14,7 @@ namespace OnvifProxies.Tests {
         [Fact]
         public async Task A1_EngineControls() {
             var control = new AnalyticsEngineControl { token = "control2", Name = "Second", EngineToken = "engine1", EngineConfigToken = "vac1",
-                InputToken = new[] { "input1" }, Subscription = new Config { Name = "events", Parameters = new ItemList() }, Mode = ModeOfOperation.Idle };
+                InputToken = new[] { "input1" }, Subscription = new Config { Name = "events", Type = new System.Xml.XmlQualifiedName("Subscription", "urn:example"), Parameters = new ItemList() }, Mode = ModeOfOperation.Idle };
             Assert.Equal("control2", analytics.CreateAnalyticsEngineControl(control).Single().token);
             Assert.Equal(new[] { "control1", "control2" }, analytics.GetAnalyticsEngineControls().Select(c => c.token));
             Assert.Equal("Idle", analytics.GetAnalyticsState("control2").State.State);
@@ -22,7 +22,9 @@ namespace OnvifProxies.Tests {
 
             control.Mode = ModeOfOperation.Active;
             analytics.EndSetAnalyticsEngineControl(analytics.BeginSetAnalyticsEngineControl(control, true, null, null));
-            Assert.Equal(ModeOfOperation.Active, analytics.EndGetAnalyticsEngineControl(analytics.BeginGetAnalyticsEngineControl("control2", null, null)).Mode);
+            var stored = analytics.EndGetAnalyticsEngineControl(analytics.BeginGetAnalyticsEngineControl("control2", null, null));
+            Assert.Equal(ModeOfOperation.Active, stored.Mode);
+            Assert.Equal(control.Subscription.Type, stored.Subscription.Type);
             var state = Completed(analytics, "GetAnalyticsState");
             analytics.GetAnalyticsStateAsync("control2");
             Assert.Equal("Active", ((GetAnalyticsStateCompletedEventArgs)await Within(state)).Result.State.State);
@@ -56,7 +58,9 @@ namespace OnvifProxies.Tests {
             Assert.Equal("MotionDetector", configuration.AnalyticsEngineConfiguration.AnalyticsModule.Single().Name);
             configuration.Name = "Motion changed";
             analytics.EndSetVideoAnalyticsConfiguration(analytics.BeginSetVideoAnalyticsConfiguration(configuration, true, null, null));
-            Assert.Equal("Motion changed", analytics.GetVideoAnalyticsConfiguration("vac1").Name);
+            var stored = analytics.GetVideoAnalyticsConfiguration("vac1");
+            Assert.Equal("Motion changed", stored.Name);
+            Assert.Equal(new System.Xml.XmlQualifiedName("CellMotionEngine", "http://www.onvif.org/ver10/schema"), stored.AnalyticsEngineConfiguration.AnalyticsModule.Single().Type);
             var engine = analytics.EndGetAnalyticsEngine(analytics.BeginGetAnalyticsEngine("engine1", null, null));
             Assert.Equal("Motion changed", engine.AnalyticsEngineConfiguration.EngineConfiguration.Single().VideoAnalyticsConfiguration.Name);
             configuration.token = "vac9";

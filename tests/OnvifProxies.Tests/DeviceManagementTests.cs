@@ -106,6 +106,8 @@ namespace OnvifProxies.Tests {
             Func<bool> filtered = () => Each((Array)d.EndGetIPAddressFilter(d.BeginGetIPAddressFilter(null, null)).IPv4Address).Any(a => a.Address == address);
             d.AddIPAddressFilter(filter);
             Assert.True(filtered());
+            d.AddIPAddressFilter(New(d, "IPAddressFilter", new { Type = "Allow", IPv4Address = new object[] { New(d, "PrefixedIPv4Address", new { Address = "127.0.0.0", PrefixLength = 8 }) } }));
+            Assert.Single(Each((Array)d.EndGetIPAddressFilter(d.BeginGetIPAddressFilter(null, null)).IPv4Address), a => a.Address == "127.0.0.0");
             d.EndRemoveIPAddressFilter(d.BeginRemoveIPAddressFilter(filter, null, null));
             Assert.False(filtered());
             Assert.Equal("InvalidArgVal", Fault(() => d.EndRemoveIPAddressFilter(d.BeginRemoveIPAddressFilter(filter, null, null))));
@@ -138,6 +140,13 @@ namespace OnvifProxies.Tests {
             Assert.DoesNotContain(id, Each((Array)d.EndGetCertificates(d.BeginGetCertificates(null, null))).Select(c => (string)c.CertificateID));
             Assert.Equal("InvalidArgVal", Fault(() => d.DeleteCertificates(new[] { id })));
             Assert.Equal("ca1", (string)d.GetCACertificates()[0].CertificateID);
+
+            Func<string> create = () => d.CreateCertificate(null, null, DateTime.UtcNow, false, DateTime.UtcNow, false).CertificateID;
+            string first = create(), second = create();
+            d.DeleteCertificates(new[] { first });
+            string third = create();
+            Assert.NotEqual(second, third);
+            d.DeleteCertificates(new[] { second, third });
         }
 
         [Theory, InlineData(Mgmt), InlineData(Io)]
@@ -155,9 +164,12 @@ namespace OnvifProxies.Tests {
         public void D8_Maintenance(string binding) {
             var d = Proxy(binding);
             Assert.Equal("Rebooting", (string)d.EndSystemReboot(d.BeginSystemReboot(null, null)));
+            var media = new mediaproxy.MediaBinding { Url = device.Url("media") };
+            media.StartMulticastStreaming("main");
             d.EndSetHostname(d.BeginSetHostname("changed", null, null));
             d.EndSetSystemFactoryDefault(d.BeginSetSystemFactoryDefault(Enum(d, "FactoryDefaultType", "Soft"), null, null));
             Assert.Equal("onvif-device", (string)d.EndGetHostname(d.BeginGetHostname(null, null)).Name);
+            Assert.Equal("InvalidArgVal", Fault(() => media.StopMulticastStreaming("main")));
             string log = d.EndGetSystemLog(d.BeginGetSystemLog(Enum(d, "SystemLogType", "System"), null, null)).String;
             Assert.Contains("SetHostname changed\nSetSystemFactoryDefault Soft", log);
         }

@@ -29,6 +29,13 @@ namespace OnvifProxies.Tests {
             Assert.Equal("NoProfile", Fault(() => m.EndGetProfile(m.BeginGetProfile(token, null, null))));
             Assert.Equal("NoProfile", Fault(() => m.DeleteProfile(token)));
             Assert.Equal("DeletionOfFixedProfile", Fault(() => m.DeleteProfile("main")));
+
+            string first = m.CreateProfile("First", null).token, second = m.CreateProfile("Second", null).token;
+            m.DeleteProfile(first);
+            string third = m.CreateProfile("Third", null).token;
+            Assert.NotEqual(second, third);
+            m.DeleteProfile(second);
+            m.DeleteProfile(third);
         }
 
         [Theory, InlineData(Media), InlineData(Io)]
@@ -109,6 +116,14 @@ namespace OnvifProxies.Tests {
             m.EndStartMulticastStreaming(m.BeginStartMulticastStreaming("main", null, null));
             m.EndStopMulticastStreaming(m.BeginStopMulticastStreaming("main", null, null));
             Assert.Equal("InvalidArgVal", Fault(() => m.EndStopMulticastStreaming(m.BeginStopMulticastStreaming("main", null, null))));
+
+            var token = "m5-" + binding;
+            m.CreateProfile("Multicast", token);
+            m.StartMulticastStreaming(token);
+            m.DeleteProfile(token);
+            m.CreateProfile("Multicast", token);
+            Assert.Equal("InvalidArgVal", Fault(() => m.StopMulticastStreaming(token)));
+            m.DeleteProfile(token);
         }
 
         [Theory, InlineData(Media), InlineData(Io)]
