@@ -1,4 +1,4 @@
-// Stand-in ONVIF device (see Program.cs): the analytics device operations of jobs A1 to A3.
+// Stand-in ONVIF device (see Program.cs): the analytics device operations it models.
 using System.Linq;
 using System.Xml.Linq;
 

@@ -1,4 +1,4 @@
-// Stand-in ONVIF device (see Program.cs): the device management operations of jobs D1 to D9.
+// Stand-in ONVIF device (see Program.cs): the device management operations it models.
 using System;
 using System.Collections.Generic;
 using System.Linq;

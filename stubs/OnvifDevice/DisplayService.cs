@@ -1,4 +1,4 @@
-// Stand-in ONVIF device (see Program.cs): the display operations of jobs P1 and P2.
+// Stand-in ONVIF device (see Program.cs): the display operations it models.
 using System.Linq;
 using System.Xml.Linq;
 

@@ -1,4 +1,4 @@
-// Stand-in ONVIF device (see Program.cs): the media operations of jobs M1 to M5.
+// Stand-in ONVIF device (see Program.cs): the media operations it models.
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;

@@ -1,6 +1,6 @@
 // Stand-in ONVIF device for running the proxies on this machine; it is not a real device and not
-// an implementation of ONVIF. It answers the operations of the project's jobs from a small state
-// in memory (seeded from device.xml) and faults on everything else.
+// an implementation of ONVIF. It answers the operations that the tests and the example call from a
+// small state in memory (seeded from device.xml) and faults on everything else.
 using System;
 using System.Threading;
 

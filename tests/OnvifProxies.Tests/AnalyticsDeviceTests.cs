@@ -5,14 +5,14 @@ using Xunit;
 using static OnvifProxies.Tests.Onvif;
 
 namespace OnvifProxies.Tests {
-    /// <summary>Jobs A1 to A3 through analyticsdeviceproxy.AnalyticsDeviceBinding.</summary>
+    /// <summary>Analytics engines, controls, inputs and configurations through analyticsdeviceproxy.AnalyticsDeviceBinding.</summary>
     public class AnalyticsDeviceTests : IClassFixture<DeviceFixture> {
         readonly AnalyticsDeviceBinding analytics;
 
         public AnalyticsDeviceTests(DeviceFixture device) { analytics = new AnalyticsDeviceBinding { Url = device.Url("analyticsdevice") }; }
 
         [Fact]
-        public async Task A1_EngineControls() {
+        public async Task EngineControls() {
             var control = new AnalyticsEngineControl { token = "control2", Name = "Second", EngineToken = "engine1", EngineConfigToken = "vac1",
                 InputToken = new[] { "input1" }, Subscription = new Config { Name = "events", Type = new System.Xml.XmlQualifiedName("Subscription", "urn:example"), Parameters = new ItemList() }, Mode = ModeOfOperation.Idle };
             Assert.Equal("control2", analytics.CreateAnalyticsEngineControl(control).Single().token);
@@ -36,7 +36,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Fact]
-        public async Task A2_EngineInputs() {
+        public async Task EngineInputs() {
             var input = new AnalyticsEngineInput { token = "input2", Name = "Camera 2 input", SourceIdentification = new SourceIdentification { Name = "camera2", Token = new[] { "vs2" } }, MetadataInput = new MetadataInput() };
             var created = Completed(analytics, "CreateAnalyticsEngineInputs");
             analytics.CreateAnalyticsEngineInputsAsync(new[] { input }, new[] { true });
@@ -52,7 +52,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Fact]
-        public void A3_EnginesConfigurationAndStream() {
+        public void EnginesConfigurationAndStream() {
             Assert.Equal("engine1", analytics.GetAnalyticsEngines().Single().token);
             var configuration = analytics.GetVideoAnalyticsConfiguration("vac1");
             Assert.Equal("MotionDetector", configuration.AnalyticsEngineConfiguration.AnalyticsModule.Single().Name);

@@ -6,7 +6,7 @@ using Xunit;
 using static OnvifProxies.Tests.Onvif;
 
 namespace OnvifProxies.Tests {
-    /// <summary>Jobs D1 to D10, each through devicemgmtproxy.DeviceBinding and deviceioproxy.DeviceBinding.</summary>
+    /// <summary>Device management, each test through devicemgmtproxy.DeviceBinding and deviceioproxy.DeviceBinding.</summary>
     public class DeviceManagementTests : IClassFixture<DeviceFixture> {
         const string Mgmt = "devicemgmtproxy.DeviceBinding", Io = "deviceioproxy.DeviceBinding";
         readonly DeviceFixture device;
@@ -16,7 +16,7 @@ namespace OnvifProxies.Tests {
         dynamic Proxy(string binding) { return device.Proxy(binding, "device_service"); }
 
         [Theory, InlineData(Mgmt), InlineData(Io)]
-        public void D1_IdentityAndCapabilities(string binding) {
+        public void IdentityAndCapabilities(string binding) {
             var d = Proxy(binding);
             string model, firmware, serial, hardware;
             string manufacturer = d.EndGetDeviceInformation(d.BeginGetDeviceInformation(null, null), out model, out firmware, out serial, out hardware);
@@ -37,7 +37,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Mgmt), InlineData(Io)]
-        public void D2_ScopesAndDiscovery(string binding) {
+        public void ScopesAndDiscovery(string binding) {
             var d = Proxy(binding);
             string added = "onvif://www.onvif.org/name/" + binding, set = "onvif://www.onvif.org/location/" + binding;
             Func<string, string> scopeDef = item => Each((Array)d.EndGetScopes(d.BeginGetScopes(null, null)))
@@ -62,7 +62,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Mgmt), InlineData(Io)]
-        public void D3_UsersAndAccessPolicy(string binding) {
+        public void UsersAndAccessPolicy(string binding) {
             var d = Proxy(binding);
             var name = "operator-" + binding;
             Func<string> level = () => Each((Array)d.EndGetUsers(d.BeginGetUsers(null, null)))
@@ -85,7 +85,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Mgmt), InlineData(Io)]
-        public void D4_NetworkSettings(string binding) {
+        public void NetworkSettings(string binding) {
             var d = Proxy(binding);
             d.EndSetHostname(d.BeginSetHostname("host-" + binding.Length, null, null));
             Assert.Equal("host-" + binding.Length, (string)d.EndGetHostname(d.BeginGetHostname(null, null)).Name);
@@ -114,7 +114,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Mgmt), InlineData(Io)]
-        public void D5_Dot1X(string binding) {
+        public void Dot1X(string binding) {
             var d = Proxy(binding);
             var token = "dot1x-" + binding;
             d.CreateDot1XConfiguration(New(d, "Dot1XConfiguration", new { Dot1XConfigurationToken = token, Identity = "camera", EAPMethod = 13 }));
@@ -126,7 +126,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Mgmt), InlineData(Io)]
-        public void D6_Certificates(string binding) {
+        public void Certificates(string binding) {
             var d = Proxy(binding);
             var id = "cert-" + binding;
             var created = d.CreateCertificate(id, "CN=" + binding, DateTime.UtcNow, true, DateTime.UtcNow.AddYears(1), true);
@@ -150,7 +150,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Mgmt), InlineData(Io)]
-        public void D7_DateAndTime(string binding) {
+        public void DateAndTime(string binding) {
             var d = Proxy(binding);
             var zone = "CET-" + binding.Length;
             d.EndSetSystemDateAndTime(d.BeginSetSystemDateAndTime(Enum(d, "SetDateTimeType", "Manual"), true, New(d, "TimeZone", new { TZ = zone }), DateTime.UtcNow, null, null));
@@ -161,7 +161,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Mgmt), InlineData(Io)]
-        public void D8_Maintenance(string binding) {
+        public void Maintenance(string binding) {
             var d = Proxy(binding);
             Assert.Equal("Rebooting", (string)d.EndSystemReboot(d.BeginSystemReboot(null, null)));
             var media = new mediaproxy.MediaBinding { Url = device.Url("media") };
@@ -175,7 +175,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Mgmt), InlineData(Io)]
-        public void D9_RelayOutputs(string binding) {
+        public void RelayOutputs(string binding) {
             var d = Proxy(binding);
             var delay = "PT" + binding.Length + "S";
             var settings = New(d, "RelayOutputSettings", new { Mode = "Monostable", DelayTime = delay, IdleState = "closed" });
@@ -189,7 +189,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Mgmt), InlineData(Io)]
-        public async Task D10_EventBasedCalls(string binding) {
+        public async Task EventBasedCalls(string binding) {
             var d = Proxy(binding);
             var users = Array(d, "User", New(d, "User", new { Username = "async-" + binding, Password = "pw", UserLevel = "User" }));
             var created = Completed(d, "CreateUsers");

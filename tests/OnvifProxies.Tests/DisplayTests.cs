@@ -7,14 +7,14 @@ using Xunit;
 using static OnvifProxies.Tests.Onvif;
 
 namespace OnvifProxies.Tests {
-    /// <summary>Jobs P1 and P2 through displayproxy.DisplayBinding.</summary>
+    /// <summary>Display layout and panes through displayproxy.DisplayBinding.</summary>
     public class DisplayTests : IClassFixture<DeviceFixture> {
         readonly DisplayBinding display;
 
         public DisplayTests(DeviceFixture device) { display = new DisplayBinding { Url = device.Url("display") }; }
 
         [Fact]
-        public async Task P1_Layout() {
+        public async Task LayoutAndOptions() {
             XmlElement[] any = null;
             var layout = display.GetLayout("vo1", ref any);
             Assert.Equal(new[] { "pane1", "pane2" }, layout.PaneLayout.Select(p => p.Pane));
@@ -35,7 +35,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Fact]
-        public void P2_Panes() {
+        public void Panes() {
             XmlElement[] any = null;
             Assert.Equal(new[] { "pane1", "pane2" }, display.GetPaneConfigurations("vo1", null).Select(p => p.Token));
             display.CreatePaneConfiguration("vo1", new PaneConfiguration { PaneName = "Extra", ReceiverToken = "rx3", Token = "pane3" }, ref any);

@@ -6,7 +6,7 @@ using Xunit;
 using static OnvifProxies.Tests.Onvif;
 
 namespace OnvifProxies.Tests {
-    /// <summary>Jobs M1 to M6, each through mediaproxy.MediaBinding and deviceioproxy.MediaBinding.</summary>
+    /// <summary>Media, each test through mediaproxy.MediaBinding and deviceioproxy.MediaBinding.</summary>
     public class MediaTests : IClassFixture<DeviceFixture> {
         const string Media = "mediaproxy.MediaBinding", Io = "deviceioproxy.MediaBinding";
         readonly DeviceFixture device;
@@ -16,9 +16,9 @@ namespace OnvifProxies.Tests {
         dynamic Proxy(string binding) { return device.Proxy(binding, "media"); }
 
         [Theory, InlineData(Media), InlineData(Io)]
-        public void M1_Profiles(string binding) {
+        public void Profiles(string binding) {
             var m = Proxy(binding);
-            var token = "m1-" + binding;
+            var token = "profiles-" + binding;
             var created = m.CreateProfile("Profile " + binding, token);
             Assert.Equal(token, (string)created.token);
             Assert.False(created.@fixed);
@@ -39,9 +39,9 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Media), InlineData(Io)]
-        public void M2_ConfigurationsInAProfile(string binding) {
+        public void ConfigurationsInAProfile(string binding) {
             var m = Proxy(binding);
-            var token = "m2-" + binding;
+            var token = "parts-" + binding;
             m.CreateProfile("Profile " + binding, token);
             m.AddVideoSourceConfiguration(token, "vsc2");
             m.AddVideoEncoderConfiguration(token, "vec2");
@@ -63,7 +63,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Media), InlineData(Io)]
-        public void M3_Configurations(string binding) {
+        public void Configurations(string binding) {
             var m = Proxy(binding);
             Assert.Equal(new[] { "vsc1", "vsc2" }, Each((Array)m.EndGetVideoSourceConfigurations(m.BeginGetVideoSourceConfigurations(null, null))).Select(c => (string)c.token));
             Assert.Equal(new[] { "vec1", "vec2" }, Each((Array)m.EndGetVideoEncoderConfigurations(m.BeginGetVideoEncoderConfigurations(null, null))).Select(c => (string)c.token));
@@ -86,14 +86,14 @@ namespace OnvifProxies.Tests {
             Assert.Equal(2, (int)options.H264.ResolutionsAvailable.Length);
 
             Assert.Equal(2, (int)m.EndGetCompatibleVideoEncoderConfigurations(m.BeginGetCompatibleVideoEncoderConfigurations("main", null, null)).Length);
-            var token = "m3-" + binding;
+            var token = "compatible-" + binding;
             m.CreateProfile("Empty", token);
             Assert.Null(m.EndGetCompatibleVideoEncoderConfigurations(m.BeginGetCompatibleVideoEncoderConfigurations(token, null, null)));
             m.DeleteProfile(token);
         }
 
         [Theory, InlineData(Media), InlineData(Io)]
-        public void M4_Sources(string binding) {
+        public void Sources(string binding) {
             var m = Proxy(binding);
             var sources = m.EndGetVideoSources(m.BeginGetVideoSources(null, null));
             Assert.Equal(new[] { "vs1", "vs2" }, Each((Array)sources).Select(s => (string)s.token));
@@ -104,7 +104,7 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Media), InlineData(Io)]
-        public void M5_Streaming(string binding) {
+        public void Streaming(string binding) {
             var m = Proxy(binding);
             Func<string, string, string> streamUri = (stream, protocol) => m.EndGetStreamUri(m.BeginGetStreamUri(New(m, "StreamSetup",
                 new { Stream = stream, Transport = New(m, "Transport", new { Protocol = protocol }) }), "main", null, null)).Uri;
@@ -117,7 +117,7 @@ namespace OnvifProxies.Tests {
             m.EndStopMulticastStreaming(m.BeginStopMulticastStreaming("main", null, null));
             Assert.Equal("InvalidArgVal", Fault(() => m.EndStopMulticastStreaming(m.BeginStopMulticastStreaming("main", null, null))));
 
-            var token = "m5-" + binding;
+            var token = "multicast-" + binding;
             m.CreateProfile("Multicast", token);
             m.StartMulticastStreaming(token);
             m.DeleteProfile(token);
@@ -127,9 +127,9 @@ namespace OnvifProxies.Tests {
         }
 
         [Theory, InlineData(Media), InlineData(Io)]
-        public async Task M6_EventBasedCalls(string binding) {
+        public async Task EventBasedCalls(string binding) {
             var m = Proxy(binding);
-            var token = "m6-" + binding;
+            var token = "async-" + binding;
             var created = Completed(m, "CreateProfile");
             m.CreateProfileAsync("Async", token);
             Assert.Equal(token, (string)(await Within(created)).Result.token);
