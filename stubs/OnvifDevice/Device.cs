@@ -77,7 +77,7 @@ namespace OnvifDevice {
             var envelope = new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "s", Soap),
                 new XAttribute(XNamespace.Xmlns + "tt", Tt), new XAttribute(XNamespace.Xmlns + "ter", Ter), new XElement(Soap + "Body", answer));
             var bytes = Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting));
-            c.Response.StatusCode = fault ? 500 : 200;
+            c.Response.StatusCode = (int)(fault ? HttpStatusCode.InternalServerError : HttpStatusCode.OK);
             c.Response.ContentType = "application/soap+xml; charset=utf-8";
             c.Response.ContentLength64 = bytes.Length;
             try {

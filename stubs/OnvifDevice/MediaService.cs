@@ -25,8 +25,7 @@ namespace OnvifDevice {
                 multicast.Remove(Key(profile, "token"));
                 return null;
             });
-            foreach (var part in ProfileParts) {
-                var kind = part;
+            foreach (var kind in ProfileParts) {
                 On(Trt, "Add" + kind, r => {
                     var profile = FindProfile(r);
                     var config = Find(kind, Val(r, "ConfigurationToken"), "NoConfig");

@@ -2,13 +2,14 @@
 // an implementation of ONVIF. It answers the operations that the tests and the example call from a
 // small state in memory (seeded from device.xml) and faults on everything else.
 using System;
+using System.Net;
 using System.Threading;
 
 namespace OnvifDevice {
     public static class Program {
         public static int Main(string[] args) {
             int port;
-            if (args.Length != 1 || !int.TryParse(args[0], out port) || port < 1 || port > 65535) {
+            if (args.Length != 1 || !int.TryParse(args[0], out port) || port < 1 || port > IPEndPoint.MaxPort) {
                 Console.Error.WriteLine("usage: mono OnvifDevice.exe PORT");
                 return 2;
             }
